@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
@@ -93,9 +94,22 @@ namespace tests
             using (new HostRequest(oSessionManager))
             {
                 Assert.True(oCallOut.Constructor_Start(ref htContextItems));
+                oCallOut.AddViewInfo_Start(ref htContextItems);
+                oCallOut.AddViewInfo_After_Context(ref htContextItems, ref ISManager, ref ISMContext);
+                oCallOut.AddViewInfo_End(ref htContextItems, ref ISManager, ref ISMContext);
                 Assert.True(oCallOut.Constructor_After_AddViewInfo(ref htContextItems));
+                oCallOut.InitializeControls_Start(ref htContextItems);
+                oCallOut.InitializeControls_End(ref htContextItems);
                 Assert.True(oCallOut.Constructor_After_InitializeControls(ref htContextItems));
                 Assert.True(oCallOut.Constructor_End(ref htContextItems));
+                Assert.True(oCallOut.PreProcess1_Start(ref htContextItems));
+                Assert.True(oCallOut.PreProcess1_End(ref htContextItems));
+                Assert.True(oCallOut.PreProcess2_Start(ref htContextItems));
+                Assert.True(oCallOut.PreProcess2_After_ExecuteService(ref htContextItems));
+                Assert.True(oCallOut.PreProcess2_End(ref htContextItems));
+                Assert.True(oCallOut.PreProcess3_Start(ref htContextItems));
+                Assert.True(oCallOut.PreProcess3_After_ExecuteService(ref htContextItems));
+                Assert.True(oCallOut.PreProcess3_End(ref htContextItems));
                 Assert.True(oCallOut.PerformTask_Start("btnSave", "click", "", out sStart, ref htContextItems));
                 Assert.True(oCallOut.PerformTask_After_Context("btnSave", "click", "", out sContext, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
                 Assert.True(oCallOut.PerformTask_Before_ExecuteService("btnSave", "click", "", out sBefore, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
@@ -141,13 +155,64 @@ namespace tests
         {
             IIlboCallOut oCallOut = (IIlboCallOut)Create(sName);
             IAsyncResult ar = null;
+            VWRequestState reqState = new VWRequestState();
             using (new HostRequest(oSessionManager))
             {
-                Assert.True(oCallOut.BeginPerformTask_Start(null, new VWRequestState(), ref htContextItems));
-                Assert.True(oCallOut.BeginExecuteService_Start(null, new VWRequestState()));
+                Assert.True(oCallOut.BeginPerformTask_Start(null, reqState, ref htContextItems));
+                Assert.True(oCallOut.BeginPerformTask_After_Context(null, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+                Assert.True(oCallOut.BeginPerformTask_Before_ExecuteService(null, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+                Assert.True(oCallOut.BeginExecuteService_Start(null, reqState));
+                Assert.True(oCallOut.BeginPerformTask_After_ExecuteService(null, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+                Assert.True(oCallOut.BeginPerformTask_End(null, reqState, ref htContextItems));
+                Assert.True(oCallOut.EndPerformTask_Start(ar));
+                Assert.True(oCallOut.EndPerformTask_After_Context(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
                 Assert.True(oCallOut.EndExecuteService_End(ref ar));
+                Assert.True(oCallOut.EndPerformTask_After_ExecuteService(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
                 Assert.True(oCallOut.EndPerformTask_End(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
             }
+        }
+
+        [Theory, MemberData(nameof(Callouts))]
+        public void ScreenAndContextHooksAnswerAsTheirCalls(string sName)
+        {
+            IIlboCallOut oCallOut = (IIlboCallOut)Create(sName);
+            MethodInfo[] hooks = typeof(IIlboCallOut).GetMethods().Where(m => m.Name == "GetVariable" || Regex.IsMatch(m.Name, "^(GetControl|GetDataItem|SetDataItem|GetDataItemInstances|GetScreenData|UpdateScreenData|GetTaskData|ResetControls|GetDisplayURL|GetContextValue|SetContextValue)_(Start|End|Inside_SelectCase_TabName)$")).ToArray();
+            Assert.Equal(24, hooks.Length);
+            using (new HostRequest(oSessionManager))
+            {
+                foreach (MethodInfo oHook in hooks)
+                {
+                    Assert.Equal(Tuple.Create(oHook.Name, Neutral(oHook.ReturnType)), Tuple.Create(oHook.Name, oHook.Invoke(oCallOut, Arguments(oHook))));
+                }
+            }
+            Assert.Empty(oSessionManager.MessageObject.Entries);
+        }
+
+        [Theory, MemberData(nameof(Callouts))]
+        public void ErrorHandlersAnswerAsTheirStageAndHandBackTheException(string sName)
+        {
+            IIlboCallOut oCallOut = (IIlboCallOut)Create(sName);
+            MethodInfo[] handlers = typeof(IIlboCallOut).GetMethods().Where(m => m.Name.EndsWith("_ErrHdlr")).ToArray();
+            Assert.Equal(22, handlers.Length);
+            Exception ex = new Exception("plan not saved");
+            using (new HostRequest(oSessionManager))
+            {
+                foreach (MethodInfo oHandler in handlers)
+                {
+                    object[] args = Arguments(oHandler);
+                    args[args.Length - 1] = ex;
+                    Assert.Equal(Tuple.Create(oHandler.Name, Neutral(oHandler.ReturnType)), Tuple.Create(oHandler.Name, oHandler.Invoke(oCallOut, args)));
+                    Assert.Same(ex, args[args.Length - 1]);
+                    Assert.All(oHandler.GetParameters().Where(p => p.IsOut), p => Assert.Equal("", args[p.Position]));
+                }
+            }
+            Assert.Empty(oSessionManager.MessageObject.Entries);
+        }
+
+        // The answer of a stage that lets the runtime go on: true, "", one instance, else null.
+        private static object Neutral(Type oType)
+        {
+            return oType == typeof(bool) ? true : oType == typeof(string) ? "" : oType == typeof(long) ? (object)1L : null;
         }
 
         [Theory, MemberData(nameof(Callouts))]
